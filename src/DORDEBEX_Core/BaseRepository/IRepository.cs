@@ -1,0 +1,6 @@
+namespace DORDEBEX_Core.BaseRepository
+{
+    public interface IRepository<TEntity>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DORDEBEX_Core.HttpContextUser
+{
+    public class UserInfo
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DORDEBEX_DTO.System
+{
+    public class Permissions
+    {
+    }
+}

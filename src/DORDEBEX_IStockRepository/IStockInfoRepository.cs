@@ -1,0 +1,6 @@
+namespace DORDEBEX_IStockRepository
+{
+    public interface IStockInfoRepository
+    {
+    }
+}

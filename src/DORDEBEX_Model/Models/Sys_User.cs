@@ -1,0 +1,6 @@
+namespace DORDEBEX_Model.Models
+{
+    public class Sys_User
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace RalvaRex
+{
+    public interface ISys_CreateTaskRepository
+    {
+    }
+}
